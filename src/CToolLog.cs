@@ -34,6 +34,7 @@ namespace PridaVel
         {
             try
             {
+                WriteLog(string.Format(content, args));
             }
             catch
             {
@@ -79,6 +80,7 @@ namespace PridaVel
         /// <param name="e"></param>
         public static void WriteLog(System.Exception e)
         {
+            WriteLog(e.ToString());
         }
         #endregion
 
@@ -89,6 +91,7 @@ namespace PridaVel
         /// <param name="e"></param>
         public static void WriteLog(System.Exception e, string strHeadMsg)
         {
+            WriteLog(strHeadMsg + e.ToString());
         }
         #endregion
     }

@@ -244,7 +244,7 @@ namespace PridaVel
         //发送短信
         public static string SendMessage(string mobiles, string content)
         {
-            string posturl = "http://api.sms1086.com/Api/Send.aspx";
+            string posturl = System.Configuration.ConfigurationManager.AppSettings["SmsApiUrl"] ?? "http://api.sms1086.com/Api/Send.aspx";
             // The password field is Value.GetMd5 with length 32, applied to the password followed
             // by the current time in yyyy-MM-dd HH:mm:ss. The same formatted time is also sent as
             // the timestamp field.
@@ -295,9 +295,10 @@ namespace PridaVel
             // 11-character window and reduced to its digits.
             if (str.Length > 11)
             {
-                // The window starts at the index of "number=" plus one, or at 0 when it is absent.
+                // The window starts right after "number=", or at 0 when it is absent.
                 // It throws if fewer than 11 characters remain.
-                string p = str.Substring(str.IndexOf("number=", StringComparison.Ordinal) + 1, 11);
+                int i = str.IndexOf("number=", StringComparison.Ordinal);
+                string p = str.Substring(i < 0 ? 0 : i + 7, 11);
                 return Regex.Replace(p, @"\D", "");  //\d匹配数字，\D匹配非数字
             }
             else

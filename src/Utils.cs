@@ -65,9 +65,10 @@ namespace PridaVel
             if (DateTime.Now >= birthDate && birthDate != null)
             {
                 DateTime now = DateTime.Now;
-                // Only the calendar years are subtracted, so someone born in December and checked
-                // in January of the next year is 1.
-                return now.Year - birthDate.Value.Year;
+                // Completed years: one less while this year's birthday is still ahead, so someone
+                // born in December and checked in January of the next year is 0.
+                int age = now.Year - birthDate.Value.Year;
+                return now.Date < birthDate.Value.Date.AddYears(age) ? age - 1 : age;
             }
             else return diff;
         }

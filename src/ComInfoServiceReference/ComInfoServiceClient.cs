@@ -801,20 +801,20 @@ namespace PridaVel.ComInfoServiceReference {
             return base.Channel.GetTaskListAsync(ypid, lb, idlist);
         }
         
-        public string GetPhoneUserNameBelronex(string phone) {
-            return base.Channel.GetPhoneUserNameBelronex(phone);
+        public string GetPhoneUserNameJrzp(string phone) {
+            return base.Channel.GetPhoneUserNameJrzp(phone);
         }
         
-        public System.Threading.Tasks.Task<string> GetPhoneUserNameBelronexAsync(string phone) {
-            return base.Channel.GetPhoneUserNameBelronexAsync(phone);
+        public System.Threading.Tasks.Task<string> GetPhoneUserNameJrzpAsync(string phone) {
+            return base.Channel.GetPhoneUserNameJrzpAsync(phone);
         }
         
-        public string GetUserPassBelronex() {
-            return base.Channel.GetUserPassBelronex();
+        public string GetUserPassJrzp() {
+            return base.Channel.GetUserPassJrzp();
         }
         
-        public System.Threading.Tasks.Task<string> GetUserPassBelronexAsync() {
-            return base.Channel.GetUserPassBelronexAsync();
+        public System.Threading.Tasks.Task<string> GetUserPassJrzpAsync() {
+            return base.Channel.GetUserPassJrzpAsync();
         }
         
         public string GetShopTopYp(int ypid, int size) {
