@@ -52,12 +52,11 @@ namespace PridaVel
             rDel.Key = keyArray;
             rDel.IV = ivArray;
             rDel.Mode = System.Security.Cryptography.CipherMode.CBC;
-            rDel.Padding = System.Security.Cryptography.PaddingMode.Zeros;
+            rDel.Padding = System.Security.Cryptography.PaddingMode.PKCS7;
 
             System.Security.Cryptography.ICryptoTransform cTransform = rDel.CreateDecryptor();
             byte[] resultArray = cTransform.TransformFinalBlock(toEncryptArray, 0, toEncryptArray.Length);
             string strResult = System.Text.Encoding.UTF8.GetString(resultArray);
-            strResult = strResult.Replace(strResult.Substring(strResult.Length - 1, 1), "");
             return strResult;
         }
     }

@@ -140,7 +140,9 @@ namespace PridaVel
                 newStream.Write(data, 0, data.Length);  //写入参数
                 newStream.Close();
                 //创建输出流
-                responseData = new StreamReader((myRequest.GetResponse() as HttpWebResponse).GetResponseStream(), encoding).ReadToEnd();
+                StreamReader sr = new StreamReader((myRequest.GetResponse() as HttpWebResponse).GetResponseStream(), encoding);
+                responseData = sr.ReadToEnd();
+                sr.Close();
                 return responseData;
             }
             catch (Exception e)
@@ -199,7 +201,9 @@ namespace PridaVel
                 newStream.Close();
                
                 //创建输出流
-                responseData = new StreamReader((myRequest.GetResponse() as HttpWebResponse).GetResponseStream(), encoding).ReadToEnd();
+                StreamReader sr = new StreamReader((myRequest.GetResponse() as HttpWebResponse).GetResponseStream(), encoding);
+                responseData = sr.ReadToEnd();
+                sr.Close();
                 return responseData;
             }
             catch(Exception e)
@@ -247,13 +251,15 @@ namespace PridaVel
             string posturl = System.Configuration.ConfigurationManager.AppSettings["SmsApiUrl"] ?? "http://api.sms1086.com/Api/Send.aspx";
             // The password field is Value.GetMd5 with length 32, applied to the password followed
             // by the current time in yyyy-MM-dd HH:mm:ss. The same formatted time is also sent as
-            // the timestamp field.
+            // the timestamp field. The content is URL-encoded in GB2312.
+            string timestamp = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss");
+            byte[] text = Encoding.GetEncoding("gb2312").GetBytes(content);
             string postSms = string.Format("username={0}&password={1}&mobiles={2}&content={3}&f=1&timestamp={4}",
                 "YOUR_SMS_USERNAME",
-                Value.GetMd5("YOUR_SMS_PASSWORD"+DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"),32),
+                Value.GetMd5("YOUR_SMS_PASSWORD"+timestamp,32),
                 mobiles,
-                content,
-                DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss"));
+                Encoding.ASCII.GetString(WebUtility.UrlEncodeToBytes(text, 0, text.Length)),
+                timestamp);
             // Goes through the GB2312 PostSMS overload, so the Chinese message text is encoded in
             // GB2312 and a failure comes back as "".
             return SmsSend.PostSMS(posturl, postSms);
@@ -344,7 +350,9 @@ namespace PridaVel
                 newStream.Write(data, 0, data.Length);  //写入参数
                 newStream.Close();
                 //创建输出流
-                responseData = new StreamReader((myRequest.GetResponse() as HttpWebResponse).GetResponseStream(), encoding).ReadToEnd();
+                StreamReader sr = new StreamReader((myRequest.GetResponse() as HttpWebResponse).GetResponseStream(), encoding);
+                responseData = sr.ReadToEnd();
+                sr.Close();
                 return responseData;
             }
             catch (Exception ex)
@@ -500,9 +508,12 @@ namespace PridaVel
                 // reply. A failure with no response, such as a timeout, gives null. Exception
                 // types other than WebException are not caught.
                 if (webEx.Response == null) return null;
-                Stream stream = webEx.Response.GetResponseStream();
-                if (stream != null) return new StreamReader(stream, Encoding.UTF8).ReadToEnd();
-                else return null;
+                using (webEx.Response)
+                {
+                    Stream stream = webEx.Response.GetResponseStream();
+                    if (stream != null) return new StreamReader(stream, Encoding.UTF8).ReadToEnd();
+                    else return null;
+                }
             }
         }
     }

@@ -13,7 +13,8 @@ namespace PridaVel
         {
             if (obj != null)
             {
-                int.TryParse(obj.ToString(), out value);
+                int result;
+                if (int.TryParse(obj.ToString(), out result)) value = result;
             }
             return value;
         }
@@ -22,7 +23,8 @@ namespace PridaVel
         {
             if (obj != null)
             {
-                float.TryParse(obj.ToString(), out value);
+                float result;
+                if (float.TryParse(obj.ToString(), out result)) value = result;
             }
             return value;
         }
@@ -31,7 +33,8 @@ namespace PridaVel
         {
             if (obj != null)
             {
-                double.TryParse(obj.ToString(), out value);
+                double result;
+                if (double.TryParse(obj.ToString(), out result)) value = result;
             }
             return value;
         }
@@ -40,7 +43,8 @@ namespace PridaVel
         {
             if (obj != null)
             {
-                decimal.TryParse(obj.ToString(), out value);
+                decimal result;
+                if (decimal.TryParse(obj.ToString(), out result)) value = result;
             }
             return value;
         }

@@ -7,7 +7,7 @@ namespace PridaVel.Tests
         [Fact]
         public void DecryptGivesBackWhatEncryptMade()
         {
-            foreach (string text in new[] { "你好，世界！", "exactly 16 bytes" })
+            foreach (string text in new[] { "你好，世界！", "exactly 16 bytes", "ab\ncd\n" })
             {
                 string cipher = AESOperator.Encrypt(text);
                 Assert.NotEqual(text, cipher);

@@ -12,10 +12,13 @@ namespace PridaVel.Tests
         {
             Assert.Equal(12, dataConversion.FormateInt("12", 0));
             Assert.Equal(7, dataConversion.FormateInt(null, 7));
-            Assert.Equal(0, dataConversion.FormateInt("abc", 7));
+            Assert.Equal(7, dataConversion.FormateInt("abc", 7));
             Assert.Equal(1.5f, dataConversion.FormateFloat("1.5", 0f));
+            Assert.Equal(2.5f, dataConversion.FormateFloat(DBNull.Value, 2.5f));
             Assert.Equal(2.25, dataConversion.FormateDouble(2.25m, 0));
+            Assert.Equal(1.5, dataConversion.FormateDouble("abc", 1.5));
             Assert.Equal(3.75m, dataConversion.FormateDecimal(null, 3.75m));
+            Assert.Equal(3.75m, dataConversion.FormateDecimal("", 3.75m));
             Assert.True(dataConversion.ValueToBoolean("1"));
             Assert.True(dataConversion.ValueToBoolean("true"));
             Assert.False(dataConversion.ValueToBoolean("True"));
