@@ -8,6 +8,9 @@ namespace PridaVel
     /// </summary>
     public class CToolLog
     {
+        //同一进程内的写入依次进行，同时写入时不丢条目
+        private static readonly object logLock = new object();
+
         #region 文件路径检查
 
         /// <summary>
@@ -54,6 +57,7 @@ namespace PridaVel
             try
             {
                 CheckFile();
+                lock (logLock)
                 using (StreamWriter fs = new StreamWriter(DirPath, true, Encoding.UTF8))
                 {
                     StringBuilder sb = new StringBuilder();

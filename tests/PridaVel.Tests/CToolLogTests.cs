@@ -36,6 +36,18 @@ namespace PridaVel.Tests
         }
 
         [Fact]
+        public void EntriesWrittenAtOnceAreAllKept()
+        {
+            string id = Guid.NewGuid().ToString();
+            System.Threading.Tasks.Parallel.For(0, 20, i => CToolLog.WriteLog(id + "#" + i));
+            string log = File.ReadAllText(TodaysLog());
+            for (int i = 0; i < 20; i++)
+            {
+                Assert.Contains("|" + id + "#" + i + "\r\n", log);
+            }
+        }
+
+        [Fact]
         public void BadFormatIsDropped()
         {
             string id = Guid.NewGuid().ToString();

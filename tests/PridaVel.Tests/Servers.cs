@@ -1,7 +1,7 @@
 using PridaVel.Stubs;
 using Xunit;
 
-// 测试类逐个运行：Mono 在多线程同时加载、编译时偶尔崩溃，日志文件也不能同时写
+// 测试类逐个运行：Mono 在多线程同时加载、编译时偶尔崩溃
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
 namespace PridaVel.Tests
