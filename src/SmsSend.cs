@@ -140,7 +140,7 @@ namespace PridaVel
                 newStream.Write(data, 0, data.Length);  //写入参数
                 newStream.Close();
                 //创建输出流
-                StreamReader sr = new StreamReader((myRequest.GetResponse() as HttpWebResponse).GetResponseStream(), encoding);
+                StreamReader sr = new StreamReader(myRequest.GetResponse().GetResponseStream(), encoding);
                 responseData = sr.ReadToEnd();
                 sr.Close();
                 return responseData;
@@ -201,7 +201,7 @@ namespace PridaVel
                 newStream.Close();
                
                 //创建输出流
-                StreamReader sr = new StreamReader((myRequest.GetResponse() as HttpWebResponse).GetResponseStream(), encoding);
+                StreamReader sr = new StreamReader(myRequest.GetResponse().GetResponseStream(), encoding);
                 responseData = sr.ReadToEnd();
                 sr.Close();
                 return responseData;
@@ -228,8 +228,8 @@ namespace PridaVel
             // Taking the value modulo 900000 and adding 100000 always gives a six-digit code from
             // 100000 to 999999. For example, a raw value of 1234567 gives 334567 + 100000 =
             // 434567.
-            int mixed = (int)(BitConverter.ToUInt32(randomBytes, 0) % 900000) + 100000;
-            string content = "验证码为"+ mixed+ "，切勿告诉他人，请在5分钟内完成认证，过期作废。【"+ sitename+"】";
+            int code = (int)(BitConverter.ToUInt32(randomBytes, 0) % 900000) + 100000;
+            string content = "验证码为"+ code+ "，切勿告诉他人，请在5分钟内完成认证，过期作废。【"+ sitename+"】";
             // The gateway reply is reduced to its status digits. A failed post returns "", and
             // GetNum passes that through unchanged.
             string result = SmsSend.GetNum(SendMessage(phoneNum, content));
@@ -237,7 +237,7 @@ namespace PridaVel
             // every other status, including "", gives null.
             if (result == "0")
             {
-                return mixed;
+                return code;
             }
             else
             {
@@ -350,12 +350,12 @@ namespace PridaVel
                 newStream.Write(data, 0, data.Length);  //写入参数
                 newStream.Close();
                 //创建输出流
-                StreamReader sr = new StreamReader((myRequest.GetResponse() as HttpWebResponse).GetResponseStream(), encoding);
+                StreamReader sr = new StreamReader(myRequest.GetResponse().GetResponseStream(), encoding);
                 responseData = sr.ReadToEnd();
                 sr.Close();
                 return responseData;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return string.Empty;
             }
@@ -395,7 +395,7 @@ namespace PridaVel
                 newStream.Write(data, 0, data.Length);  //写入参数
                 newStream.Close();
                 //创建输出流
-                var result=(myRequest.GetResponse() as HttpWebResponse).GetResponseStream();
+                var result=myRequest.GetResponse().GetResponseStream();
                 // ToByteArray reads the response to its end, so the returned array holds the whole
                 // body.
                 var buffer= ToByteArray(result);
@@ -404,7 +404,7 @@ namespace PridaVel
                 sr.Close();
                 return buffer;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 return null;
             }
@@ -466,12 +466,9 @@ namespace PridaVel
                 newStream.Close();
 
                 //创建输出流
-                var hDicomWebStream = ((HttpWebResponse)myRequest.GetResponse()).GetResponseStream();
-                StreamReader sr = new StreamReader(hDicomWebStream, encoding);
+                var stream = myRequest.GetResponse().GetResponseStream();
+                StreamReader sr = new StreamReader(stream, encoding);
                 string str = sr.ReadToEnd();
-                sr.Close();
-                
-
                 sr.Close();
                 return str;
 
