@@ -19,7 +19,6 @@ namespace PridaVel
         /// <returns>当前时间-录入时间 n秒/分钟/小时/天 前</returns>
         public static string CalDiffOfPastTimeToNow(DateTime? pastTime)
         {
-            string diff = null;
             // Comparisons with a null DateTime? are false, so both null and future times return
             // null.
             if (pastTime <= DateTime.Now && pastTime != null)
@@ -50,7 +49,7 @@ namespace PridaVel
                 { return string.Format("{0}月前", ts.Days / 30); }
                 else return string.Format("{0}年前", ts.Days / 365);
             }
-            else return diff;
+            else return null;
         }
 
 
@@ -61,7 +60,6 @@ namespace PridaVel
         /// <returns>当前时间-输入时间 n岁</returns>
         public static int? CalAge(DateTime? birthDate)
         {
-            int? diff = null;
             if (DateTime.Now >= birthDate && birthDate != null)
             {
                 DateTime now = DateTime.Now;
@@ -70,7 +68,7 @@ namespace PridaVel
                 int age = now.Year - birthDate.Value.Year;
                 return now.Date < birthDate.Value.Date.AddYears(age) ? age - 1 : age;
             }
-            else return diff;
+            else return null;
         }
         #endregion
         #region yong

@@ -71,7 +71,7 @@ namespace PridaVel
 
         public static Boolean ValueToBoolean(string value)
         {
-            return ((value == "true" || value == "1") ? true : false);
+            return value == "true" || value == "1";
         }
 
         public static ListItem[] DataTableToListItem(ListItem first, DataTable dt, string name, string value)
